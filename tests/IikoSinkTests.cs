@@ -31,7 +31,8 @@ public class IikoSinkTests : ILog
         log.Warning("w");
         log.Error(new InvalidOperationException("boom"), "e1");
         log.Error("e2");
-        Assert.Equal(new[] { "Warn v", "Warn d", "Info i", "Warn w", "Error e1 boom", "Error e2" }, _calls);
+        log.Fatal(new InvalidOperationException("crash"), "f");
+        Assert.Equal(new[] { "Warn v", "Warn d", "Info i", "Warn w", "Error e1 boom", "Error e2", "Error f crash" }, _calls);
     }
 
     [Fact]

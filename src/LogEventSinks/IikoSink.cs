@@ -21,12 +21,12 @@ namespace Plugin.Extension.LogEventSinks
         public void Emit(LogEvent logEvent)
         {
             var message = logEvent.RenderMessage(_formatProvider);
-            // Only Error events pass the exception along; at other levels it is dropped.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // Error and Fatal events pass the exception along; at other levels it is dropped.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
             }
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
             }
@@ -36,8 +36,7 @@ namespace Plugin.Extension.LogEventSinks
             }
             else
             {
-                // Every level other than Error and Information lands here, so Verbose, Debug,
-                // Warning and Fatal all log as warnings.
+                // Verbose, Debug and Warning land here and log as warnings.
                 PluginContext.Log.Warn(message);
             }
         }
